@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+
+public class DestLevel32 : MonoBehaviour
+{
+	/// <summary>
+	/// Destroys the whole GameObject and its children at the end of this frame.
+	/// </summary>
+	public void yokEt()
+	{
+		UnityEngine.Object.Destroy(base.gameObject);
+	}
+}

@@ -475,7 +475,7 @@ public partial class tryAgain : MonoBehaviour
     /// </summary>
     public void NLevel54()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n3128");
+        GameObject cT = GameObject.FindGameObjectWithTag("n318");
         n318 = cT.transform.position;
         this.transform.parent = cT.transform;
         this.transform.position = n318;

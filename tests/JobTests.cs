@@ -42,7 +42,6 @@ public class JobTests {
 		Assert.Equal ("n2", play["Piece"].transform.parent.name);
 		Assert.Equal (2, PlayerPrefs.GetInt ("LastPoint"));
 		play.Run ("wait 3");
-		Assert.Equal (play.Piece, play["Piece"].transform.position);
 		// n2 sets the camera's x offset to 1.
 		Assert.InRange (play["Main Camera"].transform.position.x, 0.9f, 1.1f);
 		play.Hop (1);

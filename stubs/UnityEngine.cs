@@ -36,10 +36,8 @@ namespace UnityEngine {
 
 		public static T FindObjectOfType<T> () where T : Object {
 			foreach (GameObject gameObject in Host.objects)
-				if (gameObject.activeInHierarchy)
-					foreach (Component component in gameObject.components)
-						if (component is T found)
-							return found;
+				if (gameObject.activeInHierarchy && gameObject.GetComponent<T> () is T found)
+					return found;
 			return null;
 		}
 	}

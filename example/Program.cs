@@ -9,7 +9,7 @@ using UnityEngine.UI;
 public static class Program {
 
 	public static void Main () {
-		Console.WriteLine ("Commands: press NAME, send OBJECT METHOD, wait SECONDS, show");
+		Console.WriteLine ("Commands: press NAME, send OBJECT METHOD, wait SECONDS, show, look NAME");
 		Start ();
 		string line;
 		while ((line = Console.ReadLine ()) != null) {
@@ -51,6 +51,8 @@ public static class Program {
 			}
 		} else if (words[0] == "show" && words.Length == 1) {
 			Show ();
+		} else if (words[0] == "look" && words.Length == 2) {
+			Look (words[1]);
 		} else {
 			Console.WriteLine ("Unknown command: " + line);
 		}
@@ -73,6 +75,26 @@ public static class Program {
 		Console.WriteLine ("Panels:" + panels);
 		Console.WriteLine ("Sound volume: " + AudioListener.volume);
 		Console.WriteLine ("LastPoint: " + PlayerPrefs.GetInt ("LastPoint") + ", LastLevel: " + PlayerPrefs.GetInt ("LastLevel"));
+	}
+
+	/// <summary>One line about the object of that name, as the screen would show it.</summary>
+	static void Look (string name) {
+		GameObject target = Host.Named (name);
+		if (target == null) {
+			Console.WriteLine ("No object named " + name);
+			return;
+		}
+		string line = name + ": " + (target.activeSelf ? "active" : "inactive") + ", " + target.transform.position
+			+ ", on " + (target.transform.parent?.name ?? "nothing") + ", rotation " + target.transform.rotation;
+		Animator animator = target.GetComponent<Animator> ();
+		if (animator != null) {
+			line += ", animator: " + animator;
+		}
+		Collider2D collider = target.GetComponent<Collider2D> ();
+		if (collider != null) {
+			line += ", collider " + OnOff (collider.enabled);
+		}
+		Console.WriteLine (line);
 	}
 
 	static string OnOff (bool on) {

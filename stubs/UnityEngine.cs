@@ -266,6 +266,8 @@ namespace UnityEngine {
 
 		public static Quaternion identity => new Quaternion (0, 0, 0, 1);
 
+		public override string ToString () => string.Format (System.Globalization.CultureInfo.InvariantCulture, "({0:F2}, {1:F2}, {2:F2}, {3:F2})", x, y, z, w);
+
 		/// <summary>Turns z degrees about z, then x about x, then y about y, as Unity does.</summary>
 		public static Quaternion Euler (float x, float y, float z) {
 			Quaternion Axis (float degrees, int axis) {
@@ -333,6 +335,10 @@ namespace UnityEngine {
 
 		public bool GetBool (string name) {
 			return bools.TryGetValue (name, out bool value) && value;
+		}
+
+		public override string ToString () {
+			return string.Join (", ", bools.Select (b => b.Key + (b.Value ? " on" : " off")));
 		}
 	}
 

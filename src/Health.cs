@@ -125,6 +125,7 @@ public class Health : MonoBehaviour {
 	/// </summary>
 	public void Destroy () {
 		Instantiate (destroyedVersion, transform.position, transform.rotation);
+		StopAllCoroutines ();
 
 		sP.color = new Color (1, 1, 1, 0);
 	}
@@ -146,7 +147,7 @@ public class Health : MonoBehaviour {
 		hiz = true;
 
 		// The speed boost lasts 10 seconds. Both buy buttons stay locked until HizKapa reopens
-		// them.
+		// them. A death or reBorn ends the boost sooner and stops HizKapa.
 		StartCoroutine (HizKapa (10f));
 
 		hizBut.interactable = false;
@@ -182,6 +183,7 @@ public class Health : MonoBehaviour {
 	/// NetimVarmiBenYandimda sets.
 	/// </summary>
 	public void reBorn () {
+		StopAllCoroutines ();
 		healty = true;
 		aR.SetBool ("reborn", false);
 		sP.color = new Color (1, 1, 1, 1);

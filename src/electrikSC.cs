@@ -25,7 +25,7 @@ public class electrikSC : MonoBehaviour
 		// never drops at scale 0.
 		totalTime -= Time.timeScale;
 		// At exactly zero neither branch runs, so the current state is kept.
-		if (totalTime < 0f)
+		if (totalTime < 0f && bC.enabled)
 		{
 			ElekPasif();
 		}

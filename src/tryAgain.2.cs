@@ -8,7 +8,8 @@ public partial class tryAgain : MonoBehaviour
 {
     /// <summary>
     /// Each HedefN makes hN the only true flag among the six flags of its group and leaves every
-    /// other group alone, so each group of six can hold its own selection. A group always starts at
+    /// other group alone, but for the opener 6k + 1, which also clears h(6k) so that the piece
+    /// leaves anchor 6k for the new group (see Hedef7). A group always starts at
     /// N - ((N - 1) % 6). For example, N = 100 gives 99 % 6 = 3, so the group is 97 to 102, which
     /// is exactly what Hedef100 clears. Calling any HedefN twice gives the same state as calling it
     /// once.

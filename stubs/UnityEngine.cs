@@ -179,6 +179,10 @@ namespace UnityEngine {
 			Step (routine);
 		}
 
+		public void StopAllCoroutines () {
+			routines.Clear ();
+		}
+
 		internal void Step (IEnumerator routine) {
 			bool more;
 			try {

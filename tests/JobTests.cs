@@ -83,10 +83,10 @@ public class JobTests {
 
 	[Fact]
 	public void SpeedBoostCosts250CoinsSpeedsFlightsAndLocksTheShopFor10Seconds () {
-		using var play = new Play (ClockPaid, ("Coins", 250));
+		using var play = new Play (ClockPaid, ("Coins", 950));
 		play.Start ();
 		play.Run ("press Hiz");
-		Assert.Equal (0, PlayerPrefsManager.coins);
+		Assert.Equal (700, PlayerPrefsManager.coins);
 		Assert.True (play["HizHalo"].activeSelf);
 		play.Run ("press Kalkan");
 		Assert.Contains ("Kalkan is not interactable", play.Output);
@@ -98,6 +98,12 @@ public class JobTests {
 		Assert.True (play.Interactable ("Kalkan"));
 		Assert.True (play.Interactable ("Hiz"));
 		Assert.True (play["OrgHalo"].activeSelf);
+		// A death or a rebirth ends the boost: its timer neither reopens the shop of a dead piece
+		// nor takes away a shield bought next.
+		play.Run ("press Hiz", "send Piece NetimVarmiBenYandimda", "wait 10");
+		Assert.False (play.Interactable ("Kalkan"));
+		play.Run ("press Menu", "press Play", "press Hiz", "press Menu", "press Play", "press Kalkan", "wait 10");
+		Assert.True (play.Health.kalkan);
 	}
 
 	[Fact]
@@ -211,6 +217,9 @@ public class JobTests {
 		play.Run ("wait 2.5");
 		Assert.True (play["Elek"].activeSelf);
 		Assert.True (play["Gear"].GetComponent<BoxCollider2D> ().enabled);
+		// One switch-off adds 250 frames once, so the current goes off again by 9.7 s.
+		play.Run ("wait 3");
+		Assert.False (play["Elek"].activeSelf);
 	}
 
 	[Fact]

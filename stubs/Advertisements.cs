@@ -23,7 +23,7 @@ namespace UnityEngine.Advertisements {
 
 namespace UnityEngine.Monetization {
 
-	/// <summary>Only for the using in src/tryAgain.2.cs to resolve; nothing calls it.</summary>
+	/// <summary>Only for the using in src/tryAgain.Targets1To209.cs to resolve; nothing calls it.</summary>
 	public static class Monetization {
 	}
 }

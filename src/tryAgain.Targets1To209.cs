@@ -1,8 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-
-using UnityEngine.Monetization;
 
 public partial class tryAgain : MonoBehaviour
 {

@@ -1,4 +1,4 @@
-// Stand-in for the ad service (namespaces UnityEngine.Advertisements and UnityEngine.Monetization):
+// Stand-in for the ad service (namespace UnityEngine.Advertisements):
 // no ad plays and nothing is paid; each call prints what it would show.
 using System;
 
@@ -18,12 +18,5 @@ namespace UnityEngine.Advertisements {
 				Console.WriteLine ("Ads: no banner shows here (placement " + placementId + ")");
 			}
 		}
-	}
-}
-
-namespace UnityEngine.Monetization {
-
-	/// <summary>Only for the using in src/tryAgain.Targets1To209.cs to resolve; nothing calls it.</summary>
-	public static class Monetization {
 	}
 }

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class DestLevel28 : MonoBehaviour
@@ -8,6 +7,6 @@ public class DestLevel28 : MonoBehaviour
 	/// </summary>
 	public void yokEt()
 	{
-		UnityEngine.Object.Destroy(base.gameObject);
+		Destroy(gameObject);
 	}
 }

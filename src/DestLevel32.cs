@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class DestLevel32 : MonoBehaviour
@@ -8,6 +7,6 @@ public class DestLevel32 : MonoBehaviour
 	/// </summary>
 	public void yokEt()
 	{
-		UnityEngine.Object.Destroy(base.gameObject);
+		Destroy(gameObject);
 	}
 }

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class DestLevel48 : MonoBehaviour
@@ -8,6 +7,6 @@ public class DestLevel48 : MonoBehaviour
 	/// </summary>
 	public void yokEt()
 	{
-		UnityEngine.Object.Destroy(base.gameObject);
+		Destroy(gameObject);
 	}
 }

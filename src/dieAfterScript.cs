@@ -6,7 +6,7 @@ public class dieAfterScript : MonoBehaviour
 
 	private void Start()
 	{
-		anAfter = base.GetComponent<Animator>();
+		anAfter = GetComponent<Animator>();
 	}
 
 	/// <summary>

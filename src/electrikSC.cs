@@ -14,7 +14,7 @@ public class electrikSC : MonoBehaviour
 
 	private void Start()
 	{
-		bC = base.GetComponent<BoxCollider2D>();
+		bC = GetComponent<BoxCollider2D>();
 		Elek.SetActive(true);
 		bC.enabled = true;
 	}

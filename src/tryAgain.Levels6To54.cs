@@ -16,13 +16,13 @@ public partial class tryAgain : MonoBehaviour
         // start point is not found and the next line throws a NullReferenceException. A tag that
         // is not defined in the Tag Manager makes this call throw instead. If several objects
         // share the tag, which one comes back is not defined.
-        GameObject cT = GameObject.FindGameObjectWithTag("n30");
+        GameObject target = GameObject.FindGameObjectWithTag("n30");
         // This stores the world position at the moment of the call. The field does not follow the
         // start point if it moves later.
-        n30 = cT.transform.position;
+        n30 = target.transform.position;
         // Assigning parent keeps the world position, rotation and scale, and recomputes the local
         // values against the new parent. From here on this object moves with the start point.
-        this.transform.parent = cT.transform;
+        this.transform.parent = target.transform;
         // Matching the parent's world position leaves localPosition at zero, so the object sits
         // exactly on the start point's pivot.
         this.transform.position = n30;
@@ -37,9 +37,9 @@ public partial class tryAgain : MonoBehaviour
     /// </summary>
     public void NLevel7()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n36");
-        n36 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n36");
+        n36 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n36;
         sF.smoothDampTime = 1;
     }
@@ -49,72 +49,72 @@ public partial class tryAgain : MonoBehaviour
     /// </summary>
     public void NLevel8()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n42");
-        n42 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n42");
+        n42 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n42;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel9()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n48");
-        n48 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n48");
+        n48 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n48;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel10()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n54");
-        n54 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n54");
+        n54 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n54;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel11()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n60");
-        n60 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n60");
+        n60 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n60;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel12()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n66");
-        n66 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n66");
+        n66 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n66;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel13()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n72");
-        n72 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n72");
+        n72 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n72;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel14()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n78");
-        n78 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n78");
+        n78 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n78;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel15()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n84");
-        n84 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n84");
+        n84 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n84;
         sF.smoothDampTime = 1;
     }
@@ -124,126 +124,126 @@ public partial class tryAgain : MonoBehaviour
     /// </summary>
     public void NLevel16()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n90");
-        n90 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n90");
+        n90 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n90;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel17()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n96");
-        n96 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n96");
+        n96 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n96;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel18()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n102");
-        n102 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n102");
+        n102 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n102;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel19()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n108");
-        n108 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n108");
+        n108 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n108;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel20()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n114");
-        n114 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n114");
+        n114 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n114;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel21()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n120");
-        n120 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n120");
+        n120 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n120;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel22()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n126");
-        n126 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n126");
+        n126 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n126;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel23()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n132");
-        n132 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n132");
+        n132 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n132;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel24()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n138");
-        n138 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n138");
+        n138 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n138;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel25()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n144");
-        n144 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n144");
+        n144 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n144;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel26()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n150");
-        n150 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n150");
+        n150 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n150;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel27()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n156");
-        n156 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n156");
+        n156 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n156;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel28()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n162");
-        n162 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n162");
+        n162 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n162;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel29()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n168");
-        n168 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n168");
+        n168 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n168;
         sF.smoothDampTime = 1;
     }
@@ -253,180 +253,180 @@ public partial class tryAgain : MonoBehaviour
     /// </summary>
     public void NLevel30()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n174");
-        n174 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n174");
+        n174 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n174;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel31()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n180");
-        n180 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n180");
+        n180 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n180;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel32()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n186");
-        n186 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n186");
+        n186 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n186;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel33()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n192");
-        n192 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n192");
+        n192 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n192;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel34()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n198");
-        n198 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n198");
+        n198 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n198;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel35()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n204");
-        n204 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n204");
+        n204 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n204;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel36()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n210");
-        n210 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n210");
+        n210 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n210;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel37()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n216");
-        n216 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n216");
+        n216 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n216;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel38()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n222");
-        n222 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n222");
+        n222 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n222;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel39()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n228");
-        n228 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n228");
+        n228 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n228;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel40()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n234");
-        n234 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n234");
+        n234 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n234;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel41()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n240");
-        n240 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n240");
+        n240 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n240;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel42()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n246");
-        n246 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n246");
+        n246 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n246;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel43()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n252");
-        n252 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n252");
+        n252 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n252;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel44()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n258");
-        n258 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n258");
+        n258 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n258;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel45()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n264");
-        n264 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n264");
+        n264 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n264;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel46()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n270");
-        n270 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n270");
+        n270 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n270;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel47()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n276");
-        n276 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n276");
+        n276 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n276;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel48()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n282");
-        n282 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n282");
+        n282 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n282;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel49()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n288");
-        n288 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n288");
+        n288 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n288;
         sF.smoothDampTime = 1;
     }
@@ -436,36 +436,36 @@ public partial class tryAgain : MonoBehaviour
     /// </summary>
     public void NLevel50()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n294");
-        n294 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n294");
+        n294 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n294;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel51()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n300");
-        n300 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n300");
+        n300 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n300;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel52()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n306");
-        n306 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n306");
+        n306 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n306;
         sF.smoothDampTime = 1;
     }
 
     public void NLevel53()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n312");
-        n312 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n312");
+        n312 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n312;
         sF.smoothDampTime = 1;
     }
@@ -475,9 +475,9 @@ public partial class tryAgain : MonoBehaviour
     /// </summary>
     public void NLevel54()
     {
-        GameObject cT = GameObject.FindGameObjectWithTag("n318");
-        n318 = cT.transform.position;
-        this.transform.parent = cT.transform;
+        GameObject target = GameObject.FindGameObjectWithTag("n318");
+        n318 = target.transform.position;
+        this.transform.parent = target.transform;
         this.transform.position = n318;
         sF.smoothDampTime = 1;
     }

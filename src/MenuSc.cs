@@ -20,9 +20,9 @@ public class MenuSc : MonoBehaviour {
 	public GameObject ingamee;
 
 	/// <summary>
-	/// Despite its name, true means sound is on: volume is 1 and soundLevel is shown.
+	/// True while the sound is on: volume is 1 and soundLevel is shown.
 	/// </summary>
-	private bool _isMuted = true;
+	private bool _isSoundOn = true;
 	// Use this for initialization
 	void Start () {
 		hH = FindObjectOfType<Health> ();
@@ -72,9 +72,9 @@ public class MenuSc : MonoBehaviour {
 
 
 	public void ToggleSound () {
-		_isMuted = !_isMuted;
-		AudioListener.volume = _isMuted ? 1 : 0;
-		if (_isMuted == true) {
+		_isSoundOn = !_isSoundOn;
+		AudioListener.volume = _isSoundOn ? 1 : 0;
+		if (_isSoundOn == true) {
 			soundLevel.SetActive (true);
 		} else {
 			soundLevel.SetActive (false);

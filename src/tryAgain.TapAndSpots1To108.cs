@@ -1023,9 +1023,8 @@ public partial class tryAgain : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The highest anchor number handled. Tags run from n1 to n108 with no gaps. An object tagged
-	/// n109 has no method here that moves onto it; that would take a new field, tag and method
-	/// following the same pattern.
+	/// The last spot in this file. Nerede109 to Nerede318 follow the same pattern in
+	/// tryAgain.Spots109To216.cs and tryAgain.Spots217To318AndLevels1To5.cs.
 	/// </summary>
 	public void Nerede108 ()
 	{

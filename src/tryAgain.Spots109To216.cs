@@ -7,7 +7,7 @@ public partial class tryAgain : MonoBehaviour
     /// object a child of it. It is public, parameterless and void, so it can be wired to a
     /// UnityEvent such as a Unity UI button in the Inspector.
     /// </summary>
-    public void Nerede109()//n109
+    public void Nerede109()
     {
         // Only active objects are found. If the tag n109 is not defined in the project's tag list
         // this throws a UnityException. If no active object has the tag it returns null, the next
